@@ -15,6 +15,12 @@ namespace MiraTro
          /// </summary>
          static public string strDeviceType;
 
+         /// <summary>
+         /// Alarm threshold and enable flag of each of the six counters.
+         /// </summary>
+         public uint[] iGiftDiffNum = new uint[6];
+         public uint[] iEnbGiftDiffNum = new uint[6];
+
          #endregion
      }
 }

@@ -1,0 +1,7 @@
+#!/bin/sh
+# Builds the program (xbuild), the device stand-in (mcs) and its ioctl shim (gcc).
+set -e
+cd "$(dirname "$0")/.."
+xbuild /nologo /verbosity:quiet src/MiraTro.csproj
+mcs -nologo -out:stubs/Device.exe stubs/Device.cs
+gcc -shared -fPIC -o stubs/ioctlshim.so stubs/ioctlshim.c -ldl
