@@ -114,6 +114,11 @@ class Device
                 }
                 return (Get(strCmd + strArgs) == null) ? null : strArgs + ";" + Get(strCmd + strArgs);
             case "@TIME":
+                // The clock runs from the state file's @TIME; without that line the unit has none.
+                if (Get("@TIME") == null)
+                {
+                    return null;
+                }
                 if (strArgs != null)
                 {
                     DateTime dtSet;
