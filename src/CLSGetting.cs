@@ -1050,9 +1050,9 @@ namespace MiraTro
 
 
                 // Only the header, bytes 0 to i, is split to find the status. If "OK;" never
-                // appeared, i is 0 and only byte 0 is split, so the status check throws and
-                // returns false.
-                strGetString = Encoding.ASCII.GetString(_Access, 0, i + 1);
+                // appeared, i is 0 and the whole reply up to the CR is split instead, so "NO" and
+                // "ER" reach their branch below.
+                strGetString = Encoding.ASCII.GetString(_Access, 0, (i == 0) ? j : i + 1);
                 FuncType = strGetString.Split(chrSplit);
 
                 if (FuncType[2] == "OK")
@@ -1142,7 +1142,7 @@ namespace MiraTro
 
 
 
-                strGetString = Encoding.ASCII.GetString(_Access, 0, i + 1);
+                strGetString = Encoding.ASCII.GetString(_Access, 0, (i == 0) ? j : i + 1);
                 FuncType = strGetString.Split(chrSplit);
 
                 if (FuncType[2] == "OK")
@@ -1428,7 +1428,7 @@ namespace MiraTro
 
 
 
-                strGetString = Encoding.ASCII.GetString(_Access, 0, i + 1);
+                strGetString = Encoding.ASCII.GetString(_Access, 0, (i == 0) ? j : i + 1);
                 FuncType = strGetString.Split(chrSplit);
 
                 if (FuncType[2] == "OK")

@@ -110,6 +110,18 @@ namespace MiraTro.Tests
         }
 
         /// <summary>
+        /// Writes raw bytes from the far end of a bare line, to be read by the program's port.
+        /// </summary>
+        public void Peer(string strText)
+        {
+            using (FileStream fsPeer = new FileStream(strPeer, FileMode.Open, FileAccess.Write))
+            {
+                byte[] bText = System.Text.Encoding.ASCII.GetBytes(strText);
+                fsPeer.Write(bText, 0, bText.Length);
+            }
+        }
+
+        /// <summary>
         /// Sends one command through the program's port and returns the reply line.
         /// </summary>
         public static string Send(string strCmd)
