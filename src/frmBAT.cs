@@ -3,7 +3,6 @@ namespace MiraTro
     using System;
     using System.ComponentModel;
     using System.Globalization;
-    using System.Resources;
     using System.Threading;
     using System.Windows.Forms;
 
@@ -15,7 +14,6 @@ namespace MiraTro
         private IContainer components;
         public CLSGetting Getting = new CLSGetting();
         private frmMain MFrm;
-        private ResourceManager rm;
         private Label lblStatus;
         public Label lblStatusVal;
         private Label lblLevel;
@@ -31,11 +29,6 @@ namespace MiraTro
             this.MFrm = Mf;
         }
 
-        private void frmBAT_Load(object sender, EventArgs e)
-        {
-            this.rm = new ResourceManager("MiraTro.Properties.Resources", typeof(frmBAT).Assembly);
-        }
-
         private void frmBAT_Shown(object sender, EventArgs e)
         {
             this.btnRead_Click(null, null);
@@ -44,32 +37,19 @@ namespace MiraTro
         private void btnRead_Click(object sender, EventArgs e)
         {
             string strErrMsg;
+            bool bResult;
             uint iStatus, iLevel, imV;
 
-            this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReading"));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            this.MFrm.tspMainProgress.Value = 0;
-            this.MFrm.tspMainProgress.Visible = true;
-            if (!this.MFrm.checkLogin(this))
+            if (!this.MFrm.startCommand(this, "strReading"))
             {
                 return;
             }
 
-            if (this.Getting.getBATInfo(out iStatus, out iLevel, out imV, out strErrMsg))
-            {
-                this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReadBATSuccess"));
-            }
-            else
-            {
-                this.MFrm.setlblCmdStatus(0, this.rm.GetString("strReadBATFail"));
-            }
+            bResult = this.Getting.getBATInfo(out iStatus, out iLevel, out imV, out strErrMsg);
             this.lblStatusVal.Text = iStatus.ToString();
             this.lblLevelVal.Text = iLevel.ToString();
             this.lblmVVal.Text = imV.ToString();
-            this.MFrm.tspMainProgress.Value = 100;
-            this.MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
+            this.MFrm.endCommand(this, bResult, "strReadBATSuccess", "strReadBATFail");
         }
 
         protected override void Dispose(bool disposing)
@@ -126,7 +106,6 @@ namespace MiraTro
             this.MinimizeBox = false;
             base.Name = "frmBAT";
             this.Shown += new EventHandler(this.frmBAT_Shown);
-            this.Load += new EventHandler(this.frmBAT_Load);
             base.ResumeLayout(false);
         }
     }

@@ -3,7 +3,6 @@ namespace MiraTro
     using System;
     using System.ComponentModel;
     using System.Globalization;
-    using System.Resources;
     using System.Threading;
     using System.Windows.Forms;
 
@@ -15,7 +14,6 @@ namespace MiraTro
         private IContainer components;
         public CLSGetting Getting = new CLSGetting();
         private frmMain MFrm;
-        private ResourceManager rm;
         private Label lblCSQ;
         public Label lblCSQVal;
         public Button btnRead;
@@ -27,11 +25,6 @@ namespace MiraTro
             this.MFrm = Mf;
         }
 
-        private void frmCSQStrength_Load(object sender, EventArgs e)
-        {
-            this.rm = new ResourceManager("MiraTro.Properties.Resources", typeof(frmCSQStrength).Assembly);
-        }
-
         private void frmCSQStrength_Shown(object sender, EventArgs e)
         {
             this.btnRead_Click(null, null);
@@ -40,30 +33,17 @@ namespace MiraTro
         private void btnRead_Click(object sender, EventArgs e)
         {
             string strErrMsg;
+            bool bResult;
             int iStrength;
 
-            this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReading"));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            this.MFrm.tspMainProgress.Value = 0;
-            this.MFrm.tspMainProgress.Visible = true;
-            if (!this.MFrm.checkLogin(this))
+            if (!this.MFrm.startCommand(this, "strReading"))
             {
                 return;
             }
 
-            if (this.Getting.getCSQ(out iStrength, out strErrMsg))
-            {
-                this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReadCSQSuccess"));
-            }
-            else
-            {
-                this.MFrm.setlblCmdStatus(0, this.rm.GetString("strReadCSQFail"));
-            }
+            bResult = this.Getting.getCSQ(out iStrength, out strErrMsg);
             this.lblCSQVal.Text = iStrength.ToString();
-            this.MFrm.tspMainProgress.Value = 100;
-            this.MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
+            this.MFrm.endCommand(this, bResult, "strReadCSQSuccess", "strReadCSQFail");
         }
 
         protected override void Dispose(bool disposing)
@@ -102,7 +82,6 @@ namespace MiraTro
             this.MinimizeBox = false;
             base.Name = "frmCSQStrength";
             this.Shown += new EventHandler(this.frmCSQStrength_Shown);
-            this.Load += new EventHandler(this.frmCSQStrength_Load);
             base.ResumeLayout(false);
         }
     }

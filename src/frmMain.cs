@@ -110,15 +110,21 @@ namespace MiraTro
         }
 
         /// <summary>
-        /// The windows' login check, as frmCounters and frmDI run it: the machine ID and debug
-        /// calls, then the login flag. Without a login it shows strUnLogin, closes fzChild, logs
-        /// out and returns false.
+        /// Starts a window's exchange as frmCounters and frmDI do: the status text (an rm key), the
+        /// wait cursor and the progress bar, then the login check (machine ID and debug calls, then
+        /// the login flag). Without a login it shows strUnLogin, closes fzChild, logs out and
+        /// returns false.
         /// </summary>
-        public bool checkLogin(Form fzChild)
+        public bool startCommand(Form fzChild, string strStatus)
         {
             string strErrMsg, strMachineId;
             bool bLoginFlag = false;
 
+            this.setlblCmdStatus(1, this.rm.GetString(strStatus));
+            Application.DoEvents();
+            fzChild.Cursor = Cursors.WaitCursor;
+            this.tspMainProgress.Value = 0;
+            this.tspMainProgress.Visible = true;
             this.Getting.getMachineID(out strMachineId, out strErrMsg);
             this.tspMainProgress.Value = 30;
             new CLSSetting().set99Debug(0, out strErrMsg);
@@ -134,6 +140,25 @@ namespace MiraTro
                 this.logout();
             }
             return bLoginFlag;
+        }
+
+        /// <summary>
+        /// Ends a window's exchange: the success or failure status (rm keys), the progress bar
+        /// hidden and the cursor back.
+        /// </summary>
+        public void endCommand(Form fzChild, bool bSuccess, string strSuccess, string strFail)
+        {
+            if (bSuccess)
+            {
+                this.setlblCmdStatus(1, this.rm.GetString(strSuccess));
+            }
+            else
+            {
+                this.setlblCmdStatus(0, this.rm.GetString(strFail));
+            }
+            this.tspMainProgress.Value = 100;
+            this.tspMainProgress.Visible = false;
+            fzChild.Cursor = Cursors.Default;
         }
 
         /// <summary>

@@ -72,34 +72,6 @@ namespace MiraTro
             MFrm.tsplblCmdStatus.Text = "";
         }
 
-        /// <summary>
-        /// Shows the reading or setting status and the progress bar, then runs the login check.
-        /// </summary>
-        private bool startCommand(string strStatus)
-        {
-            MFrm.setlblCmdStatus(1, rm.GetString(strStatus));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            MFrm.tspMainProgress.Value = 0;
-            MFrm.tspMainProgress.Visible = true;
-            return MFrm.checkLogin(this);
-        }
-
-        private void endCommand(bool bAllSuccess, string strSuccess, string strFail)
-        {
-            if (bAllSuccess)
-            {
-                MFrm.setlblCmdStatus(1, rm.GetString(strSuccess));
-            }
-            else
-            {
-                MFrm.setlblCmdStatus(0, rm.GetString(strFail));
-            }
-            MFrm.tspMainProgress.Value = 100;
-            MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
-        }
-
         private void btnUpLoad_Click(object sender, EventArgs e)
         {
             string strErrMsg, strValue, strHMS;
@@ -109,7 +81,7 @@ namespace MiraTro
             CheckedListBox chkAuthority;
             Control.ControlCollection ctlRow;
 
-            if (!startCommand("strReading"))
+            if (!MFrm.startCommand(this, "strReading"))
             {
                 return;
             }
@@ -211,7 +183,7 @@ namespace MiraTro
             chkRptChecksum.Checked = (iFlag & 8) != 0;
             chkMachineID_CheckedChanged(null, null);
 
-            endCommand(bAllSuccess, "strReadParaSuccess", "strReadParaFail");
+            MFrm.endCommand(this, bAllSuccess, "strReadParaSuccess", "strReadParaFail");
         }
 
         private void btnDownLoad_Click(object sender, EventArgs e)
@@ -225,7 +197,7 @@ namespace MiraTro
             CheckedListBox chkAuthority;
             Control.ControlCollection ctlRow;
 
-            if (!startCommand("strSetting"))
+            if (!MFrm.startCommand(this, "strSetting"))
             {
                 return;
             }
@@ -298,7 +270,7 @@ namespace MiraTro
             bAllSuccess &= Setting.set72HeaderEvtMsg(Convert.ToUInt32(chkMachineID.Checked) | Convert.ToUInt32(chkRptTime.Checked) << 1
                 | Convert.ToUInt32(chkAlarmTitle.Checked) << 2 | Convert.ToUInt32(chkRptChecksum.Checked) << 3, out strErrMsg);
 
-            endCommand(bAllSuccess, "strSetParaSuccess", "strSetParaFail");
+            MFrm.endCommand(this, bAllSuccess, "strSetParaSuccess", "strSetParaFail");
         }
 
         private uint getRowType(Control.ControlCollection ctlRow)
@@ -448,12 +420,12 @@ namespace MiraTro
             string strErrMsg, strText;
             bool bResult;
 
-            if (!startCommand("strReading"))
+            if (!MFrm.startCommand(this, "strReading"))
             {
                 return;
             }
             bResult = bDI ? Getting.getDIDescriptionU(iCh, out strText, out strErrMsg) : Getting.getEventMsgU(iCh, out strText, out strErrMsg);
-            endCommand(bResult, "strReadMsgSuccess", "strReadMsgFail");
+            MFrm.endCommand(this, bResult, "strReadMsgSuccess", "strReadMsgFail");
             if (!bResult)
             {
                 return;
@@ -466,7 +438,7 @@ namespace MiraTro
             }
             MFrm.setlblCmdStatus(1, rm.GetString("strSetting"));
             bResult = bDI ? Setting.setDIDescriptionU(iCh, strText, out strErrMsg) : Setting.setEventMsgU(iCh, strText, out strErrMsg);
-            endCommand(bResult, "strSetMsgSuccess", "strSetMsgFail");
+            MFrm.endCommand(this, bResult, "strSetMsgSuccess", "strSetMsgFail");
         }
 
         /// <summary>

@@ -37,6 +37,7 @@ namespace MiraTro
         private void btnSet_Click(object sender, EventArgs e)
         {
             string strMsg, strErrMsg;
+            bool bResult;
 
             // An empty or unmatched entry is refused before anything is sent.
             if (this.txtNewPwd.Text == "" || this.txtNewPwd.Text != this.txtConfirm.Text)
@@ -47,27 +48,13 @@ namespace MiraTro
                 return;
             }
 
-            this.MFrm.setlblCmdStatus(1, this.rm.GetString("strSetting"));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            this.MFrm.tspMainProgress.Value = 0;
-            this.MFrm.tspMainProgress.Visible = true;
-            if (!this.MFrm.checkLogin(this))
+            if (!this.MFrm.startCommand(this, "strSetting"))
             {
                 return;
             }
 
-            if (this.Setting.setPassword(this.txtNewPwd.Text, out strErrMsg))
-            {
-                this.MFrm.setlblCmdStatus(1, this.rm.GetString("strSetPwdSuccess"));
-            }
-            else
-            {
-                this.MFrm.setlblCmdStatus(0, this.rm.GetString("strSetPwdFail"));
-            }
-            this.MFrm.tspMainProgress.Value = 100;
-            this.MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
+            bResult = this.Setting.setPassword(this.txtNewPwd.Text, out strErrMsg);
+            this.MFrm.endCommand(this, bResult, "strSetPwdSuccess", "strSetPwdFail");
         }
 
         protected override void Dispose(bool disposing)

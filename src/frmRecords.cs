@@ -3,7 +3,6 @@ namespace MiraTro
     using System;
     using System.ComponentModel;
     using System.Globalization;
-    using System.Resources;
     using System.Threading;
     using System.Windows.Forms;
 
@@ -16,7 +15,6 @@ namespace MiraTro
         private IContainer components;
         public CLSGetting Getting = new CLSGetting();
         private frmMain MFrm;
-        private ResourceManager rm;
         private Label lblAutoRpt;
         public ListView lvwAutoRpt;
         private ColumnHeader colRptNo;
@@ -45,11 +43,6 @@ namespace MiraTro
             this.MFrm = Mf;
         }
 
-        private void frmRecords_Load(object sender, EventArgs e)
-        {
-            this.rm = new ResourceManager("MiraTro.Properties.Resources", typeof(frmRecords).Assembly);
-        }
-
         private void frmRecords_Shown(object sender, EventArgs e)
         {
             this.btnRead_Click(null, null);
@@ -63,12 +56,7 @@ namespace MiraTro
 
             this.lvwAutoRpt.Items.Clear();
             this.lvwEvent.Items.Clear();
-            this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReading"));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            this.MFrm.tspMainProgress.Value = 0;
-            this.MFrm.tspMainProgress.Visible = true;
-            if (!this.MFrm.checkLogin(this))
+            if (!this.MFrm.startCommand(this, "strReading"))
             {
                 return;
             }
@@ -91,17 +79,7 @@ namespace MiraTro
                     i.ToString(), strRptYMD + " " + strRptHMS, iEventNo.ToString(), iPhoNum.ToString(), iOptionNum.ToString() }));
             }
 
-            if (bAllSuccess)
-            {
-                this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReadRecordSuccess"));
-            }
-            else
-            {
-                this.MFrm.setlblCmdStatus(0, this.rm.GetString("strReadRecordFail"));
-            }
-            this.MFrm.tspMainProgress.Value = 100;
-            this.MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
+            this.MFrm.endCommand(this, bAllSuccess, "strReadRecordSuccess", "strReadRecordFail");
         }
 
         protected override void Dispose(bool disposing)
@@ -186,7 +164,6 @@ namespace MiraTro
             this.MinimizeBox = false;
             base.Name = "frmRecords";
             this.Shown += new EventHandler(this.frmRecords_Shown);
-            this.Load += new EventHandler(this.frmRecords_Load);
             base.ResumeLayout(false);
         }
     }

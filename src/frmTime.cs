@@ -3,7 +3,6 @@ namespace MiraTro
     using System;
     using System.ComponentModel;
     using System.Globalization;
-    using System.Resources;
     using System.Threading;
     using System.Windows.Forms;
 
@@ -17,7 +16,6 @@ namespace MiraTro
         public CLSSetting Setting = new CLSSetting();
         public CLSGetting Getting = new CLSGetting();
         private frmMain MFrm;
-        private ResourceManager rm;
         private Label lblYMD;
         public Label lblYMDVal;
         private Label lblHMS;
@@ -32,11 +30,6 @@ namespace MiraTro
             this.MFrm = Mf;
         }
 
-        private void frmTime_Load(object sender, EventArgs e)
-        {
-            this.rm = new ResourceManager("MiraTro.Properties.Resources", typeof(frmTime).Assembly);
-        }
-
         private void frmTime_Shown(object sender, EventArgs e)
         {
             this.btnRead_Click(null, null);
@@ -45,59 +38,33 @@ namespace MiraTro
         private void btnRead_Click(object sender, EventArgs e)
         {
             string strErrMsg, strYMD, strHMS;
+            bool bResult;
 
-            this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReading"));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            this.MFrm.tspMainProgress.Value = 0;
-            this.MFrm.tspMainProgress.Visible = true;
-            if (!this.MFrm.checkLogin(this))
+            if (!this.MFrm.startCommand(this, "strReading"))
             {
                 return;
             }
 
-            if (this.Getting.getSMSTime(out strYMD, out strHMS, out strErrMsg))
-            {
-                this.MFrm.setlblCmdStatus(1, this.rm.GetString("strReadTimeSuccess"));
-            }
-            else
-            {
-                this.MFrm.setlblCmdStatus(0, this.rm.GetString("strReadTimeFail"));
-            }
+            bResult = this.Getting.getSMSTime(out strYMD, out strHMS, out strErrMsg);
             this.lblYMDVal.Text = strYMD;
             this.lblHMSVal.Text = strHMS;
-            this.MFrm.tspMainProgress.Value = 100;
-            this.MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
+            this.MFrm.endCommand(this, bResult, "strReadTimeSuccess", "strReadTimeFail");
         }
 
         private void btnSet_Click(object sender, EventArgs e)
         {
             string strErrMsg;
+            bool bResult;
             DateTime dtNow;
 
-            this.MFrm.setlblCmdStatus(1, this.rm.GetString("strSetting"));
-            Application.DoEvents();
-            this.Cursor = Cursors.WaitCursor;
-            this.MFrm.tspMainProgress.Value = 0;
-            this.MFrm.tspMainProgress.Visible = true;
-            if (!this.MFrm.checkLogin(this))
+            if (!this.MFrm.startCommand(this, "strSetting"))
             {
                 return;
             }
 
             dtNow = DateTime.Now;
-            if (this.Setting.setSMSTime(dtNow.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), dtNow.ToString("HH:mm:ss", CultureInfo.InvariantCulture), out strErrMsg))
-            {
-                this.MFrm.setlblCmdStatus(1, this.rm.GetString("strSetTimeSuccess"));
-            }
-            else
-            {
-                this.MFrm.setlblCmdStatus(0, this.rm.GetString("strSetTimeFail"));
-            }
-            this.MFrm.tspMainProgress.Value = 100;
-            this.MFrm.tspMainProgress.Visible = false;
-            this.Cursor = Cursors.Default;
+            bResult = this.Setting.setSMSTime(dtNow.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), dtNow.ToString("HH:mm:ss", CultureInfo.InvariantCulture), out strErrMsg);
+            this.MFrm.endCommand(this, bResult, "strSetTimeSuccess", "strSetTimeFail");
         }
 
         protected override void Dispose(bool disposing)
@@ -152,7 +119,6 @@ namespace MiraTro
             this.MinimizeBox = false;
             base.Name = "frmTime";
             this.Shown += new EventHandler(this.frmTime_Shown);
-            this.Load += new EventHandler(this.frmTime_Load);
             base.ResumeLayout(false);
         }
     }
