@@ -22,7 +22,7 @@ namespace MiraTro
 
         /// <summary>
         /// The DI rows and AI rows, whose controls are reached by the designer's Add order: [1] is
-        /// the row's enable box, [2] its type, and the last five are the DO link box, DO channel, DO
+        /// the row's enable box, [2] its type, and the last four are the DO link box, DO channel, DO
         /// seconds and the short-message button, after the row's own fields.
         /// </summary>
         private Panel[] pnlDIs, pnlAIs;
@@ -75,7 +75,7 @@ namespace MiraTro
         private void btnUpLoad_Click(object sender, EventArgs e)
         {
             string strErrMsg, strValue, strHMS;
-            uint i, iDay, iEnb, iMin, iFlag, iInterval, iSystem, iType, iDOEnb, iDOCh, iSec, iHoldSec, iLimit, iResetMs;
+            uint i, iDay, iEnb, iMin, iPercent, iFlag, iInterval, iSystem, iType, iDOEnb, iDOCh, iSec, iHoldSec, iLimit, iResetMs;
             int k;
             bool bAllSuccess = true;
             CheckedListBox chkAuthority;
@@ -115,9 +115,9 @@ namespace MiraTro
             {
                 bAllSuccess = false;
             }
-            if (Getting.getBATAlert(out iMin, out iEnb, out strErrMsg))
+            if (Getting.getBATAlert(out iPercent, out iEnb, out strErrMsg))
             {
-                mskBATAlertPercent.Value = iMin;
+                mskBATAlertPercent.Value = iPercent;
                 chkBatAlarm.Checked = (iEnb != 0);
             }
             else
@@ -191,7 +191,7 @@ namespace MiraTro
             string strErrMsg;
             uint i, iSystem, iInterval;
             int k;
-            uint[,] iDIVal = new uint[6, 3];
+            uint[,] iDIVal = new uint[6, 2];
             uint[,] iAIVal = new uint[4, 4];
             bool bAllSuccess = true;
             CheckedListBox chkAuthority;

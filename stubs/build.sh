@@ -1,5 +1,6 @@
 #!/bin/sh
-# Builds the program (xbuild), the device stand-in (mcs) and its ioctl shim (gcc).
+# Part of the device stand-in: builds the program (xbuild), the stand-in for the controller (mcs)
+# and its ioctl shim (gcc).
 set -e
 cd "$(dirname "$0")/.."
 xbuild /nologo /verbosity:quiet src/MiraTro.csproj

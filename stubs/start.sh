@@ -1,7 +1,7 @@
 #!/bin/sh
-# Builds the program and the device stand-in, starts the stand-in on a pseudo-terminal and then
-# the program. Type the printed port path into the program's port box. Optional argument: a state
-# file for the stand-in (default stubs/device.txt).
+# Part of the device stand-in: builds the program and the stand-in, starts the stand-in (a
+# stand-in for the controller) on a pseudo-terminal and then the program. Type the printed port
+# path into the port box. Optional argument: a state file for the stand-in (default device.txt).
 set -e
 cd "$(dirname "$0")/.."
 sh stubs/build.sh
