@@ -253,11 +253,13 @@ namespace MiraTro
 
         private void txtCounter1_TextChanged(object sender, EventArgs e)
         {
-            // An empty box draws zeros. Any other text goes through Convert.ToUInt64, which throws
-            // on non-digits or on values above UInt64.MaxValue.
-            if (txtAlarm0.Text != "")
+            ulong uVal;
+
+            // An empty box, or text that is not a number up to UInt64.MaxValue, draws zeros; Set
+            // refuses such text.
+            if (ulong.TryParse(this.txtAlarm0.Text, out uVal))
             {
-                this.ShowLED(0, Convert.ToUInt64(this.txtAlarm0.Text));
+                this.ShowLED(0, uVal);
             }
             else
             {
@@ -267,9 +269,11 @@ namespace MiraTro
 
         private void txtCounter2_TextChanged(object sender, EventArgs e)
         {
-            if (txtCounter2.Text != "")
+            ulong uVal;
+
+            if (ulong.TryParse(this.txtCounter2.Text, out uVal))
             {
-                this.ShowLED(1, Convert.ToUInt64(this.txtCounter2.Text));
+                this.ShowLED(1, uVal);
             }
             else
             {
@@ -279,9 +283,11 @@ namespace MiraTro
 
         private void txtCounter3_TextChanged(object sender, EventArgs e)
         {
-            if (txtCounter3.Text != "")
+            ulong uVal;
+
+            if (ulong.TryParse(this.txtCounter3.Text, out uVal))
             {
-                this.ShowLED(2, Convert.ToUInt64(this.txtCounter3.Text));
+                this.ShowLED(2, uVal);
             }
             else
             {
@@ -291,9 +297,11 @@ namespace MiraTro
 
         private void txtCounter4_TextChanged(object sender, EventArgs e)
         {
-            if (txtCounter4.Text != "")
+            ulong uVal;
+
+            if (ulong.TryParse(this.txtCounter4.Text, out uVal))
             {
-                this.ShowLED(3, Convert.ToUInt64(this.txtCounter4.Text));
+                this.ShowLED(3, uVal);
             }
             else
             {
@@ -303,9 +311,11 @@ namespace MiraTro
 
         private void txtCounter5_TextChanged(object sender, EventArgs e)
         {
-            if (txtCounter5.Text != "")
+            ulong uVal;
+
+            if (ulong.TryParse(this.txtCounter5.Text, out uVal))
             {
-                this.ShowLED(4, Convert.ToUInt64(this.txtCounter5.Text));
+                this.ShowLED(4, uVal);
             }
             else
             {
@@ -315,9 +325,11 @@ namespace MiraTro
 
         private void txtCounter6_TextChanged(object sender, EventArgs e)
         {
-            if (txtCounter6.Text != "")
+            ulong uVal;
+
+            if (ulong.TryParse(this.txtCounter6.Text, out uVal))
             {
-                this.ShowLED(5, Convert.ToUInt64(this.txtCounter6.Text));
+                this.ShowLED(5, uVal);
             }
             else
             {

@@ -63,10 +63,11 @@ namespace MiraTro.Tests
         }
 
         [Test]
-        public void EmptyCounterIsRefusedAndNothingWritten()
+        public void NonNumericOrEmptyCounterIsRefusedAndNothingWritten()
         {
             frmCounters fzCount = OpenCounters();
-            Stand.Ctl<MaskedTextBox>(fzCount, "txtCounter2").Text = "55";
+            Stand.Ctl<MaskedTextBox>(fzCount, "txtCounter2").Text = "12a";
+            Assert.AreEqual("000000000", Led(fzCount, 2));
             Stand.Ctl<MaskedTextBox>(fzCount, "txtCounter3").Text = "";
             using (Dialogs dlg = new Dialogs())
             {
