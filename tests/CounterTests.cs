@@ -88,6 +88,9 @@ namespace MiraTro.Tests
 
             Stand.Ctl<CheckBox>(fzCount, "chkAlarm1").Checked = true;
             Stand.Ctl<MaskedTextBox>(fzCount, "mskAlarmValue1").Text = "42";
+            // A letter does not enter a threshold box, so Set alarm stores the digits.
+            Stand.Ctl<MaskedTextBox>(fzCount, "mskAlarmValue2").Text = "3q";
+            Assert.AreEqual("3", Stand.Ctl<MaskedTextBox>(fzCount, "mskAlarmValue2").Text);
             Stand.Ctl<CheckBox>(fzCount, "chkAlarm0").Checked = false;
             Stand.Ctl<Button>(fzCount, "btnSetAlarm").PerformClick();
             Assert.AreEqual("Set counter alarms success.", fzMain.tsplblCmdStatus.Text);
@@ -96,6 +99,7 @@ namespace MiraTro.Tests
             Assert.IsFalse(Stand.Ctl<CheckBox>(fzAgain, "chkAlarm0").Checked);
             Assert.IsTrue(Stand.Ctl<CheckBox>(fzAgain, "chkAlarm1").Checked);
             Assert.AreEqual("42", Stand.Ctl<MaskedTextBox>(fzAgain, "mskAlarmValue1").Text);
+            Assert.AreEqual("3", Stand.Ctl<MaskedTextBox>(fzAgain, "mskAlarmValue2").Text);
         }
 
         [Test]
