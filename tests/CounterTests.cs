@@ -4,24 +4,13 @@ using NUnit.Framework;
 namespace MiraTro.Tests
 {
     [TestFixture]
-    public class CounterTests
+    public class CounterTests : LoggedIn
     {
-        private Stand stand;
-        private frmMain fzMain;
-
         [SetUp]
         public void StartAndLogin()
         {
             // Counter 5's input is an alarm (type 2), so its box is disabled.
-            stand = Stand.Device("@DIS4", "2;0;0;5;0");
-            fzMain = stand.Login("1234");
-        }
-
-        [TearDown]
-        public void Stop()
-        {
-            fzMain.Close();
-            stand.Stop();
+            Start("@DIS4", "2;0;0;5;0");
         }
 
         private frmCounters OpenCounters()

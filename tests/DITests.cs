@@ -5,22 +5,11 @@ using NUnit.Framework;
 namespace MiraTro.Tests
 {
     [TestFixture]
-    public class DITests
+    public class DITests : LoggedIn
     {
-        private Stand stand;
-        private frmMain fzMain;
-
-        [TearDown]
-        public void Stop()
-        {
-            fzMain.Close();
-            stand.Stop();
-        }
-
         private frmDI OpenDI(params string[] strOverrides)
         {
-            stand = Stand.Device(strOverrides);
-            fzMain = stand.Login("1234");
+            Start(strOverrides);
             return Stand.Open<frmDI>(fzMain, Stand.Menu(fzMain).btnDOControl);
         }
 

@@ -4,23 +4,12 @@ using NUnit.Framework;
 namespace MiraTro.Tests
 {
     [TestFixture]
-    public class ParameterTests
+    public class ParameterTests : LoggedIn
     {
-        private Stand stand;
-        private frmMain fzMain;
-
         [SetUp]
         public void StartAndLogin()
         {
-            stand = Stand.Device();
-            fzMain = stand.Login("1234");
-        }
-
-        [TearDown]
-        public void Stop()
-        {
-            fzMain.Close();
-            stand.Stop();
+            Start();
         }
 
         private frmParameters OpenParameters()

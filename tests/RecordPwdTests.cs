@@ -4,23 +4,12 @@ using NUnit.Framework;
 namespace MiraTro.Tests
 {
     [TestFixture]
-    public class RecordPwdTests
+    public class RecordPwdTests : LoggedIn
     {
-        private Stand stand;
-        private frmMain fzMain;
-
         [SetUp]
         public void StartAndLogin()
         {
-            stand = Stand.Device();
-            fzMain = stand.Login("1234");
-        }
-
-        [TearDown]
-        public void Stop()
-        {
-            fzMain.Close();
-            stand.Stop();
+            Start();
         }
 
         private static string Row(ListViewItem lvi)

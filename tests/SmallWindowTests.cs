@@ -6,24 +6,8 @@ using NUnit.Framework;
 namespace MiraTro.Tests
 {
     [TestFixture]
-    public class SmallWindowTests
+    public class SmallWindowTests : LoggedIn
     {
-        private Stand stand;
-        private frmMain fzMain;
-
-        [TearDown]
-        public void Stop()
-        {
-            fzMain.Close();
-            stand.Stop();
-        }
-
-        private void Start(params string[] strOverrides)
-        {
-            stand = Stand.Device(strOverrides);
-            fzMain = stand.Login("1234");
-        }
-
         [Test]
         public void BatteryShowsStatusLevelAndVoltage()
         {

@@ -205,6 +205,29 @@ namespace MiraTro.Tests
     }
 
     /// <summary>
+    /// A fixture whose tests log in on the stand-in; after each test the main window closes and
+    /// the stand-in stops.
+    /// </summary>
+    public abstract class LoggedIn
+    {
+        protected Stand stand;
+        protected frmMain fzMain;
+
+        protected void Start(params string[] strOverrides)
+        {
+            stand = Stand.Device(strOverrides);
+            fzMain = stand.Login("1234");
+        }
+
+        [TearDown]
+        public void Stop()
+        {
+            fzMain.Close();
+            stand.Stop();
+        }
+    }
+
+    /// <summary>
     /// Answers the modal dialogs a test's action opens: records each message box's text or input
     /// box's default text, types the queued answers into input boxes, and presses OK.
     /// </summary>
