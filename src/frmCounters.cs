@@ -149,10 +149,13 @@ namespace MiraTro
                 return;
             }
 
-            // All six value boxes are re-enabled first, and the loop below disables each counter
-            // that reports iDiNum other than 1, together with its alarm checkbox.
+            // All six value boxes and alarm checkboxes are re-enabled first, and the loop below
+            // disables each counter that reports iDiNum other than 1, together with its alarm
+            // checkbox.
             this.txtAlarm0.Enabled = this.txtCounter2.Enabled = this.txtCounter3.Enabled = true;
             this.txtCounter4.Enabled = this.txtCounter5.Enabled = this.txtCounter6.Enabled = true;
+            this.chkAlarm0.Enabled = this.chkAlarm1.Enabled = this.chkAlarm2.Enabled = true;
+            this.chkAlarm3.Enabled = this.chkAlarm4.Enabled = this.chkAlarm5.Enabled = true;
 
             uint iDiNum, iUsed, iDbAddress, iStartIndex, iDoBitNum;
             for (uint i = 0;i<= 5; i++)
@@ -588,16 +591,30 @@ namespace MiraTro
             }
 
             CheckBox chkAlarm;
-            //read check & value
-            for (i = 0; i <= 5; i++)
+            try
             {
-                chkAlarm = (CheckBox)grpCounter.Controls[i + 6].Controls[0];
+                //read check & value
+                for (i = 0; i <= 5; i++)
+                {
+                    chkAlarm = (CheckBox)grpCounter.Controls[i + 6].Controls[0];
 
-                // Convert.ToUInt32 maps the checkbox state to 1 when checked and 0 when not.
-                frmMain.M_SysInfo.iEnbGiftDiffNum[i] = Convert.ToUInt32(chkAlarm.Checked);
-                // M_SysInfo is updated from the form before any write, so it holds these values
-                // even if a write below fails.
-                frmMain.M_SysInfo.iGiftDiffNum[i] = Convert.ToUInt32(grpCounter.Controls[i + 6].Controls[2].Text);
+                    // Convert.ToUInt32 maps the checkbox state to 1 when checked and 0 when not.
+                    frmMain.M_SysInfo.iEnbGiftDiffNum[i] = Convert.ToUInt32(chkAlarm.Checked);
+                    // M_SysInfo is updated from the form before any write, so it holds these values
+                    // even if a write below fails. An empty threshold (left by a failed read)
+                    // aborts with nothing sent, as an empty counter box does in btnSet_Click.
+                    frmMain.M_SysInfo.iGiftDiffNum[i] = Convert.ToUInt32(grpCounter.Controls[i + 6].Controls[2].Text);
+                }
+            }
+            catch
+            {
+                MFrm.tspMainProgress.Value = 100;
+                MFrm.tspMainProgress.Visible = false;
+                this.Cursor = System.Windows.Forms.Cursors.Default;
+                strMsg = rm.GetString("strInputCounterNum");
+                MFrm.setlblCmdStatus(1, strMsg);
+                MessageBox.Show(strMsg);
+                return;
             }
             MFrm.tspMainProgress.Value = 30;
 

@@ -465,8 +465,11 @@ namespace MiraTro
             // use is created in Load, which runs before Shown.
             btnReadDI_Click(null,null);
             // If the DI read found the operator logged out, it has already closed the form and
-            // logged out, and this second read then repeats the login check.
-            button1_Click(null, null);
+            // logged out, so the AI read is skipped.
+            if (!this.IsDisposed)
+            {
+                button1_Click(null, null);
+            }
      }
         private System.Windows.Forms.Label lblX;
         private bool[] bDIStatus;
@@ -717,9 +720,7 @@ namespace MiraTro
         {
             string strSendResult, strReceiveOutput, Model;
             bool bResult = false;
-            // Also clears the DI and DO indicators, so after this read they stay Silver until the
-            // DI read runs again.
-            ClearInfo();//DI & DO // ReadDI --> DrawInfo-->Clear Flow
+            // The DI and DO indicators are left as the last DI read or DO command set them.
             strSendResult = rm.GetString("strReading");//"Reading..."
 
             MFrm.setlblCmdStatus(1, strSendResult);
@@ -752,12 +753,12 @@ namespace MiraTro
             bResult = Getting.getAIStatus(out AI, out strReceiveOutput);
             if (bResult)
             {
-                // Only the failure path writes a status message; a successful read leaves the
-                // earlier "Reading..." text in place.
                 AIVal.Text = AI[0];
                 AIGain.Text = AI[1];
                 AIOffset.Text = AI[2];
 
+                strSendResult = rm.GetString("strReadAIsSuccess");//"Read AIs Success."
+                MFrm.setlblCmdStatus(1, strSendResult);
             }
             else
             {

@@ -1627,6 +1627,7 @@ namespace MiraTro
             this.LimitVal_AI3.BackgroundImage = null;
             this.LimitVal_AI3.Font = null;
             this.LimitVal_AI3.Name = "LimitVal_AI3";
+            this.LimitVal_AI3.Leave += new System.EventHandler(this.LimitVal_Leave);
             // 
             // mskAITriggerSec3
             // 

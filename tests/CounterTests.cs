@@ -64,6 +64,19 @@ namespace MiraTro.Tests
                 CollectionAssert.AreEqual(new string[] { "Please enter a number in every counter box." }, dlg.lstSeen);
             }
             StringAssert.EndsWith(";3456", Stand.Send("@CN1"));
+
+            // A counter the unit reports as text fails the read, which leaves every threshold
+            // empty; Set alarm then refuses and writes nothing.
+            Stand.Send("@CN5;x");
+            Stand.Ctl<Button>(fzCount, "btnRead").PerformClick();
+            Assert.AreEqual("", Stand.Ctl<MaskedTextBox>(fzCount, "mskAlarmValue0").Text);
+            using (Dialogs dlg = new Dialogs())
+            {
+                Stand.Ctl<Button>(fzCount, "btnSetAlarm").PerformClick();
+                CollectionAssert.AreEqual(new string[] { "Please enter a number in every counter box." }, dlg.lstSeen);
+            }
+            Assert.IsFalse(fzMain.tspMainProgress.Visible);
+            StringAssert.EndsWith(";5;1", Stand.Send("@CTALM0"));
         }
 
         [Test]

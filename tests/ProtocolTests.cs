@@ -42,7 +42,7 @@ namespace MiraTro.Tests
             uint iSys, iEvt, iSnd, iStatus, iLevel, imV;
             int iCode;
 
-            Open("@STAN", null, "@SIMNUM", null, "@PHO3", null, "@DINE0", null, "@DINU0", null, "@EVTU1", null, "@FVER", null);
+            Open("@STAN", null, "@SIMNUM", null, "@PHO3", null, "@DINE0", null, "@DONE1", null, "@EVTE3", null, "@DINU0", null, "@EVTU1", null, "@FVER", null);
             Assert.IsTrue(Getting.getBATInfo(out iStatus, out iLevel, out imV, out strReport));
             Assert.AreEqual(new uint[] { 1, 80, 4080 }, new uint[] { iStatus, iLevel, imV });
             StringAssert.StartsWith("@BAT;", strReport);
@@ -54,6 +54,10 @@ namespace MiraTro.Tests
             Assert.IsTrue(Getting.getPhoInfo(3, out strValue, out iSys, out iEvt, out iSnd, out strReport));
             Assert.IsNull(strValue);
             Assert.IsTrue(Getting.getDIDescription(0, out strValue, out strReport));
+            Assert.IsNull(strValue);
+            Assert.IsTrue(Getting.getDODescription(1, out strValue, out strReport));
+            Assert.AreEqual("@DONE1;;ER", strReport);
+            Assert.IsTrue(Getting.getEventMsg(3, out strValue, out strReport));
             Assert.IsNull(strValue);
             Assert.IsTrue(Getting.getDIDescriptionU(0, out strValue, out strReport));
             Assert.IsNull(strValue);
