@@ -31,7 +31,7 @@ namespace MiraTro
             this.lblLed1_7 = new System.Windows.Forms.Label();
             this.lblLed1_8 = new System.Windows.Forms.Label();
             this.lblLed1_9 = new System.Windows.Forms.Label();
-            this.txtAlarm0 = new System.Windows.Forms.MaskedTextBox();
+            this.txtCounter1 = new System.Windows.Forms.MaskedTextBox();
             this.pnlCounter2 = new System.Windows.Forms.Panel();
             this.lblCI1 = new System.Windows.Forms.Label();
             this.pnlLedNum2 = new System.Windows.Forms.Panel();
@@ -190,7 +190,7 @@ namespace MiraTro
             this.pnlCounter1.BackgroundImage = null;
             this.pnlCounter1.Controls.Add(this.lblCI0);
             this.pnlCounter1.Controls.Add(this.pnlLedNum1);
-            this.pnlCounter1.Controls.Add(this.txtAlarm0);
+            this.pnlCounter1.Controls.Add(this.txtCounter1);
             this.pnlCounter1.Font = null;
             this.pnlCounter1.Name = "pnlCounter1";
             // 
@@ -301,17 +301,17 @@ namespace MiraTro
             this.lblLed1_9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.lblLed1_9.Name = "lblLed1_9";
             // 
-            // txtAlarm0
+            // txtCounter1
             // 
-            this.txtAlarm0.AccessibleDescription = null;
-            this.txtAlarm0.AccessibleName = null;
-            resources.ApplyResources(this.txtAlarm0, "txtAlarm0");
-            this.txtAlarm0.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
-            this.txtAlarm0.BackgroundImage = null;
-            this.txtAlarm0.HidePromptOnLeave = true;
-            this.txtAlarm0.Name = "txtAlarm0";
-            this.txtAlarm0.TextChanged += new System.EventHandler(this.txtCounter1_TextChanged);
-            this.txtAlarm0.Leave += new System.EventHandler(this.txtAlarm_Leave);
+            this.txtCounter1.AccessibleDescription = null;
+            this.txtCounter1.AccessibleName = null;
+            resources.ApplyResources(this.txtCounter1, "txtCounter1");
+            this.txtCounter1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.txtCounter1.BackgroundImage = null;
+            this.txtCounter1.HidePromptOnLeave = true;
+            this.txtCounter1.Name = "txtCounter1";
+            this.txtCounter1.TextChanged += new System.EventHandler(this.txtCounter1_TextChanged);
+            this.txtCounter1.Leave += new System.EventHandler(this.txtCounter_Leave);
             // 
             // pnlCounter2
             // 
@@ -443,7 +443,7 @@ namespace MiraTro
             this.txtCounter2.HidePromptOnLeave = true;
             this.txtCounter2.Name = "txtCounter2";
             this.txtCounter2.TextChanged += new System.EventHandler(this.txtCounter2_TextChanged);
-            this.txtCounter2.Leave += new System.EventHandler(this.txtAlarm_Leave);
+            this.txtCounter2.Leave += new System.EventHandler(this.txtCounter_Leave);
             // 
             // pnlCounter3
             // 
@@ -575,7 +575,7 @@ namespace MiraTro
             this.txtCounter3.HidePromptOnLeave = true;
             this.txtCounter3.Name = "txtCounter3";
             this.txtCounter3.TextChanged += new System.EventHandler(this.txtCounter3_TextChanged);
-            this.txtCounter3.Leave += new System.EventHandler(this.txtAlarm_Leave);
+            this.txtCounter3.Leave += new System.EventHandler(this.txtCounter_Leave);
             // 
             // pnlCounter4
             // 
@@ -707,7 +707,7 @@ namespace MiraTro
             this.txtCounter4.HidePromptOnLeave = true;
             this.txtCounter4.Name = "txtCounter4";
             this.txtCounter4.TextChanged += new System.EventHandler(this.txtCounter4_TextChanged);
-            this.txtCounter4.Leave += new System.EventHandler(this.txtAlarm_Leave);
+            this.txtCounter4.Leave += new System.EventHandler(this.txtCounter_Leave);
             // 
             // pnlCounter5
             // 
@@ -839,7 +839,7 @@ namespace MiraTro
             this.txtCounter5.HidePromptOnLeave = true;
             this.txtCounter5.Name = "txtCounter5";
             this.txtCounter5.TextChanged += new System.EventHandler(this.txtCounter5_TextChanged);
-            this.txtCounter5.Leave += new System.EventHandler(this.txtAlarm_Leave);
+            this.txtCounter5.Leave += new System.EventHandler(this.txtCounter_Leave);
             // 
             // pnlCounter6
             // 
@@ -971,7 +971,7 @@ namespace MiraTro
             this.txtCounter6.HidePromptOnLeave = true;
             this.txtCounter6.Name = "txtCounter6";
             this.txtCounter6.TextChanged += new System.EventHandler(this.txtCounter6_TextChanged);
-            this.txtCounter6.Leave += new System.EventHandler(this.txtAlarm_Leave);
+            this.txtCounter6.Leave += new System.EventHandler(this.txtCounter_Leave);
             // 
             // pnlAlarm0
             // 
@@ -1391,7 +1391,7 @@ namespace MiraTro
         private System.Windows.Forms.MaskedTextBox txtCounter4;
         private System.Windows.Forms.MaskedTextBox txtCounter3;
         private System.Windows.Forms.MaskedTextBox txtCounter2;
-        private System.Windows.Forms.MaskedTextBox txtAlarm0;
+        private System.Windows.Forms.MaskedTextBox txtCounter1;
         private System.Windows.Forms.Button btnSet;
         private System.Windows.Forms.Button btnRead;
         private System.Windows.Forms.Label lblCI5;

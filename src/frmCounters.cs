@@ -152,7 +152,7 @@ namespace MiraTro
             // All six value boxes and alarm checkboxes are re-enabled first, and the loop below
             // disables each counter that reports iDiNum other than 1, together with its alarm
             // checkbox.
-            this.txtAlarm0.Enabled = this.txtCounter2.Enabled = this.txtCounter3.Enabled = true;
+            this.txtCounter1.Enabled = this.txtCounter2.Enabled = this.txtCounter3.Enabled = true;
             this.txtCounter4.Enabled = this.txtCounter5.Enabled = this.txtCounter6.Enabled = true;
             this.chkAlarm0.Enabled = this.chkAlarm1.Enabled = this.chkAlarm2.Enabled = true;
             this.chkAlarm3.Enabled = this.chkAlarm4.Enabled = this.chkAlarm5.Enabled = true;
@@ -168,7 +168,7 @@ namespace MiraTro
                 MFrm.tspMainProgress.Value += 2;
                 if (i == 0 && iDiNum != 1)
                 {
-                    this.txtAlarm0.Enabled = this.chkAlarm0.Enabled = false;
+                    this.txtCounter1.Enabled = this.chkAlarm0.Enabled = false;
                 }
                 else if (i == 1 && iDiNum != 1)
                 {
@@ -211,13 +211,13 @@ namespace MiraTro
                 MFrm.setlblCmdStatus(1, strMsg);
                 // Setting the text fires the matching TextChanged handler and redraws that
                 // counter's LEDs.
-                txtAlarm0.Text = Convert.ToString(CounterInfo.lCounters[0]);
+                txtCounter1.Text = Convert.ToString(CounterInfo.lCounters[0]);
                 txtCounter2.Text = Convert.ToString(CounterInfo.lCounters[1]);
                 txtCounter3.Text = Convert.ToString(CounterInfo.lCounters[2]);
                 txtCounter4.Text = Convert.ToString(CounterInfo.lCounters[3]);
                 txtCounter5.Text = Convert.ToString(CounterInfo.lCounters[4]);
                 txtCounter6.Text = Convert.ToString(CounterInfo.lCounters[5]);
-                this.txtAlarm0.ForeColor = this.txtCounter2.ForeColor = this.txtCounter3.ForeColor = this.txtCounter4.ForeColor = this.txtCounter5.ForeColor = this.txtCounter6.ForeColor = Color.Black;
+                this.txtCounter1.ForeColor = this.txtCounter2.ForeColor = this.txtCounter3.ForeColor = this.txtCounter4.ForeColor = this.txtCounter5.ForeColor = this.txtCounter6.ForeColor = Color.Black;
 
                 //set gift check and value
                 CheckBox chkAlarm;
@@ -237,7 +237,7 @@ namespace MiraTro
             {
                 strMsg = rm.GetString("strReadCounterFail");
                 MFrm.setlblCmdStatus(0, strMsg);
-                this.txtAlarm0.ForeColor = this.txtCounter2.ForeColor = this.txtCounter3.ForeColor= this.txtCounter4.ForeColor = this.txtCounter5.ForeColor = this.txtCounter6.ForeColor = Color.Red;
+                this.txtCounter1.ForeColor = this.txtCounter2.ForeColor = this.txtCounter3.ForeColor= this.txtCounter4.ForeColor = this.txtCounter5.ForeColor = this.txtCounter6.ForeColor = Color.Red;
             }
 
             MFrm.tspMainProgress.Value = 90;
@@ -260,7 +260,7 @@ namespace MiraTro
 
             // An empty box, or text that is not a number up to UInt64.MaxValue, draws zeros; Set
             // refuses such text.
-            if (ulong.TryParse(this.txtAlarm0.Text, out uVal))
+            if (ulong.TryParse(this.txtCounter1.Text, out uVal))
             {
                 this.ShowLED(0, uVal);
             }
@@ -378,7 +378,7 @@ namespace MiraTro
             {
                 // All six are parsed before anything is written, so one bad entry, including an
                 // empty box, aborts with nothing sent to the device.
-                CounterInfo.lCounters[0] = Convert.ToUInt64(this.txtAlarm0.Text);
+                CounterInfo.lCounters[0] = Convert.ToUInt64(this.txtCounter1.Text);
                 CounterInfo.lCounters[1] = Convert.ToUInt64(this.txtCounter2.Text);
                 CounterInfo.lCounters[2] = Convert.ToUInt64(this.txtCounter3.Text);
                 CounterInfo.lCounters[3] = Convert.ToUInt64(this.txtCounter4.Text);
@@ -402,11 +402,11 @@ namespace MiraTro
             // goes on.
             if (bSetResult = Setting.set13Counters(0, CounterInfo.lCounters[0], out strErrMsg))
             {
-                this.txtAlarm0.ForeColor = Color.Black;
+                this.txtCounter1.ForeColor = Color.Black;
             }
             else
             {
-                this.txtAlarm0.ForeColor = Color.Red;
+                this.txtCounter1.ForeColor = Color.Red;
             }
 
             bAllSuccess &= bSetResult;
@@ -652,7 +652,7 @@ namespace MiraTro
             this.Cursor = System.Windows.Forms.Cursors.Default;
         }
 
-        private void txtAlarm_Leave(object sender, EventArgs e)
+        private void txtCounter_Leave(object sender, EventArgs e)
         {
             int i;
             

@@ -42,12 +42,12 @@ namespace MiraTro.Tests
             Assert.AreEqual("Read counters success.", fzMain.tsplblCmdStatus.Text);
 
             Stand.Ctl<MaskedTextBox>(fzCount, "txtCounter2").Text = "777";
-            Stand.Ctl<MaskedTextBox>(fzCount, "txtAlarm0").Text = "4000000000";
+            Stand.Ctl<MaskedTextBox>(fzCount, "txtCounter1").Text = "4000000000";
             Stand.Ctl<Button>(fzCount, "btnSet").PerformClick();
             Assert.AreEqual("Set counters success.", fzMain.tsplblCmdStatus.Text);
 
             frmCounters fzAgain = OpenCounters();
-            Assert.AreEqual("4000000000", Stand.Ctl<MaskedTextBox>(fzAgain, "txtAlarm0").Text);
+            Assert.AreEqual("4000000000", Stand.Ctl<MaskedTextBox>(fzAgain, "txtCounter1").Text);
             Assert.AreEqual("000000777", Led(fzAgain, 2));
         }
 
