@@ -1012,9 +1012,6 @@ namespace MiraTro
             {
                 frmMain.serialPort1.Write("@DINE" + iCh + strEnd);
 
-
-                _Access = new byte[200];
-
                 j = 0;
                 i = 0;
                 // ReadByte blocks until a byte arrives or the read times out. A timeout throws, so
@@ -1037,8 +1034,8 @@ namespace MiraTro
                     // back, so it points at the CR. That index is where the description ends.
                     if (myInt == 10 && _Access[j - 1] == 13)    //判斷資料換行
                     {
-                        _Access[j] = (byte)0;
-                        _Access[j - 1] = (byte)0;
+                        _Access[j] = 0;
+                        _Access[j - 1] = 0;
 
                         j--;
 
@@ -1111,9 +1108,6 @@ namespace MiraTro
             {
                 frmMain.serialPort1.Write("@DONE" + iCh + strEnd);
 
-
-                _Access = new byte[200];
-
                 j = 0;
                 i = 0;
                 while ((myInt = frmMain.serialPort1.ReadByte()) != -1)         //判斷是否換行
@@ -1130,8 +1124,8 @@ namespace MiraTro
 
                     if (myInt == 10 && _Access[j - 1] == 13)    //判斷資料換行
                     {
-                        _Access[j] = (byte)0;
-                        _Access[j - 1] = (byte)0;
+                        _Access[j] = 0;
+                        _Access[j - 1] = 0;
 
                         j--;
 
@@ -1396,10 +1390,6 @@ namespace MiraTro
             {
                 frmMain.serialPort1.Write("@EVTE" + iCh + strEnd);
 
-
-
-                _Access = new byte[256];
-
                 j = 0;
                 i = 0;
                 while ((myInt = frmMain.serialPort1.ReadByte()) != -1)         //判斷是否換行
@@ -1416,8 +1406,8 @@ namespace MiraTro
 
                     if (myInt == 10 && _Access[j - 1] == 13)    //判斷資料換行
                     {
-                        _Access[j] = (byte)0;
-                        _Access[j - 1] = (byte)0;
+                        _Access[j] = 0;
+                        _Access[j - 1] = 0;
 
                         j--;
 

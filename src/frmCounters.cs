@@ -495,10 +495,7 @@ namespace MiraTro
         private void chkAlarm_CheckedChanged(object sender, EventArgs e)
         {
             int i;
-            CheckBox chkAlarm = new CheckBox();
-
-            //get sender
-            chkAlarm = (CheckBox)sender;
+            CheckBox chkAlarm = (CheckBox)sender;
 
             //get alarm value number
             for (i = 6; i <= 11; i++)
@@ -530,10 +527,7 @@ namespace MiraTro
         private void mskAlarmValue_Leave(object sender, EventArgs e)
         {
             int i;
-            MaskedTextBox mskAlarmValue = new MaskedTextBox();
-
-            //get sender
-            mskAlarmValue = (MaskedTextBox)sender;
+            MaskedTextBox mskAlarmValue = (MaskedTextBox)sender;
 
             //get alarm value number
             for (i = 6; i <= 11; i++)
