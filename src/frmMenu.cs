@@ -70,9 +70,9 @@ namespace MiraTro
 
         private void btnDOControl_Click(object sender, EventArgs e)
         {
-            frmDI frmDI = new frmDI(this.MFrm);
-            frmDI.MdiParent = this.MFrm;
-            frmDI.Show();
+            frmDI fzDI = new frmDI(this.MFrm);
+            fzDI.MdiParent = this.MFrm;
+            fzDI.Show();
         }
 
         private void btnMainPar_Click(object sender, EventArgs e)
